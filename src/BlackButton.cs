@@ -63,7 +63,7 @@ namespace ControllerStatus {
 			this.FlatAppearance.MouseDownBackColor = Color.Transparent;
 			this.FlatAppearance.MouseOverBackColor = Color.Transparent;
 			this.FlatStyle = FlatStyle.Flat;
-			this.ForeColor = Color.FromArgb(162, 170, 185);
+			this.ForeColor = textColor;
 			this.Size = new System.Drawing.Size(115, 40);
 			this.UseVisualStyleBackColor = false;
 			this.Enter += new System.EventHandler(BlackButton_Enter);
